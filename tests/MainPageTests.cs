@@ -22,4 +22,11 @@ public class MainPageTests {
         Assert.Contains("2: Detección de humo o gas.", page);
         Assert.Contains("3: Detección de movimiento en horario prohibido.", page);
     }
+
+    [Fact]
+    public void TheButtonOpensTheAlertDetailsInTheBrowser() {
+        var page = (ContentPage)Phone.Start().MainPage;
+        var button = (IButtonController)((StackLayout)page.Content).Children[^1];
+        Assert.Equal("Browser: https://novedades.example/visor_novedades.php", Output(button.SendClicked).Trim());
+    }
 }

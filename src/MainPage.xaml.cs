@@ -4,10 +4,10 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Hermes_ALRINO {
-    public partial class MainPage : global::Xamarin.Forms.ContentPage {
-        public MainPage() : base() {
+    public partial class MainPage : ContentPage {
+        public MainPage() {
             // Builds the XAML layout; Clicked handlers are wired only after this runs.
-            this.InitializeComponent();
+            InitializeComponent();
         }
 		            
 		/// <summary>
